@@ -5,10 +5,302 @@ namespace XenAdmin.Network.StorageLink.Service
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
-    using CookComputing.XmlRpc;
     
     
+    [System.Web.Services.WebServiceBindingAttribute(Name="StorageLinkWebServiceSoapBinding", Namespace="http://www.obrotro.com/storagelink/csl.xsd")]
     public partial class StorageLinkWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback deleteStoragePoolOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enableStorageAdvancedOptionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumStoragePoolsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumStorageSystemInitiatorPortsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumStorageSystemTargetPortsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumStorageSystemsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback doesObjectExistOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumStorageAssignmentsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumSnapshotAssociationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getStorageSystemInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback discoverVhdOnStorageVolumeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback createStorageProfileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteStorageProfileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback modifyStorageProfileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumStorageProfilesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getStorageProfileInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addStorageToStorageProfileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback removeStorageFromStorageProfileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback createStorageRepositoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteStorageRepositoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getFabricConfigurationOptionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setFabricConfigurationOptionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumFabricsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getFabricInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumSwitchesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSwitchInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumZonesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getZoneInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumZoneAliasesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getZoneAliasInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumZoneSetsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getZoneSetInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback autoZoneOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback switchSRPSiteModeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback disableSRPOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSRPSiteInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSRPStateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addRemoteSRPSiteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getRemoteSRPSiteInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback modifyRemoteSRPSiteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback removeRemoteSRPSiteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSRPSiteInfoByUuidOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addSRPStorageRepositoryAssociationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumSRPStorageRepositoryAssociationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSRPStorageRepositoryAssociationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setServicePasswordOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getServiceVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setServiceTraceLevelOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getServiceTraceLevelOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback logRolloverOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumJobsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback clearJobsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback restartJobOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelJobOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getJobInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback createLicenseGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteLicenseGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumLicenseGroupsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addTagOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback removeTagOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumTagsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumAlertsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAlertInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback clearAlertsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLicenseServerInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setLicenseServerInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLocalizedMessageStringOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback enumUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getUserInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback changeUserPasswordOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback modifyUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback removeUserOperationCompleted;
+        
+        public event deleteStoragePoolCompletedEventHandler deleteStoragePoolCompleted;
+        
+        public event System.ComponentModel.AsyncCompletedEventHandler enableStorageAdvancedOptionCompleted;
+        
+        public event enumStoragePoolsCompletedEventHandler enumStoragePoolsCompleted;
+        
+        public event enumStorageSystemInitiatorPortsCompletedEventHandler enumStorageSystemInitiatorPortsCompleted;
+        
+        public event enumStorageSystemTargetPortsCompletedEventHandler enumStorageSystemTargetPortsCompleted;
+        
+        public event enumStorageSystemsCompletedEventHandler enumStorageSystemsCompleted;
+        
+        public event doesObjectExistCompletedEventHandler doesObjectExistCompleted;
+        
+        public event enumStorageAssignmentsCompletedEventHandler enumStorageAssignmentsCompleted;
+        
+        public event enumSnapshotAssociationsCompletedEventHandler enumSnapshotAssociationsCompleted;
+        
+        public event getStorageSystemInfoCompletedEventHandler getStorageSystemInfoCompleted;
+        
+        public event discoverVhdOnStorageVolumeCompletedEventHandler discoverVhdOnStorageVolumeCompleted;
+        
+        public event createStorageProfileCompletedEventHandler createStorageProfileCompleted;
+        
+        public event deleteStorageProfileCompletedEventHandler deleteStorageProfileCompleted;
+        
+        public event modifyStorageProfileCompletedEventHandler modifyStorageProfileCompleted;
+        
+        public event enumStorageProfilesCompletedEventHandler enumStorageProfilesCompleted;
+        
+        public event getStorageProfileInfoCompletedEventHandler getStorageProfileInfoCompleted;
+        
+        public event addStorageToStorageProfileCompletedEventHandler addStorageToStorageProfileCompleted;
+        
+        public event removeStorageFromStorageProfileCompletedEventHandler removeStorageFromStorageProfileCompleted;
+        
+        public event createStorageRepositoryCompletedEventHandler createStorageRepositoryCompleted;
+        
+        public event System.ComponentModel.AsyncCompletedEventHandler deleteStorageRepositoryCompleted;
+        
+        public event getFabricConfigurationOptionsCompletedEventHandler getFabricConfigurationOptionsCompleted;
+        
+        public event setFabricConfigurationOptionsCompletedEventHandler setFabricConfigurationOptionsCompleted;
+        
+        public event enumFabricsCompletedEventHandler enumFabricsCompleted;
+        
+        public event getFabricInfoCompletedEventHandler getFabricInfoCompleted;
+        
+        public event enumSwitchesCompletedEventHandler enumSwitchesCompleted;
+        
+        public event getSwitchInfoCompletedEventHandler getSwitchInfoCompleted;
+        
+        public event enumZonesCompletedEventHandler enumZonesCompleted;
+        
+        public event getZoneInfoCompletedEventHandler getZoneInfoCompleted;
+        
+        public event enumZoneAliasesCompletedEventHandler enumZoneAliasesCompleted;
+        
+        public event getZoneAliasInfoCompletedEventHandler getZoneAliasInfoCompleted;
+        
+        public event enumZoneSetsCompletedEventHandler enumZoneSetsCompleted;
+        
+        public event getZoneSetInfoCompletedEventHandler getZoneSetInfoCompleted;
+        
+        public event autoZoneCompletedEventHandler autoZoneCompleted;
+        
+        public event switchSRPSiteModeCompletedEventHandler switchSRPSiteModeCompleted;
+        
+        public event disableSRPCompletedEventHandler disableSRPCompleted;
+        
+        public event getSRPSiteInfoCompletedEventHandler getSRPSiteInfoCompleted;
+        
+        public event getSRPStateCompletedEventHandler getSRPStateCompleted;
+        
+        public event addRemoteSRPSiteCompletedEventHandler addRemoteSRPSiteCompleted;
+        
+        public event getRemoteSRPSiteInfoCompletedEventHandler getRemoteSRPSiteInfoCompleted;
+        
+        public event modifyRemoteSRPSiteCompletedEventHandler modifyRemoteSRPSiteCompleted;
+        
+        public event removeRemoteSRPSiteCompletedEventHandler removeRemoteSRPSiteCompleted;
+        
+        public event getSRPSiteInfoByUuidCompletedEventHandler getSRPSiteInfoByUuidCompleted;
+        
+        public event addSRPStorageRepositoryAssociationCompletedEventHandler addSRPStorageRepositoryAssociationCompleted;
+        
+        public event enumSRPStorageRepositoryAssociationsCompletedEventHandler enumSRPStorageRepositoryAssociationsCompleted;
+        
+        public event getSRPStorageRepositoryAssociationsCompletedEventHandler getSRPStorageRepositoryAssociationsCompleted;
+        
+        public event System.ComponentModel.AsyncCompletedEventHandler setServicePasswordCompleted;
+        
+        public event getServiceVersionCompletedEventHandler getServiceVersionCompleted;
+        
+        public event System.ComponentModel.AsyncCompletedEventHandler setServiceTraceLevelCompleted;
+        
+        public event getServiceTraceLevelCompletedEventHandler getServiceTraceLevelCompleted;
+        
+        public event System.ComponentModel.AsyncCompletedEventHandler logRolloverCompleted;
+        
+        public event enumJobsCompletedEventHandler enumJobsCompleted;
+        
+        public event clearJobsCompletedEventHandler clearJobsCompleted;
+        
+        public event restartJobCompletedEventHandler restartJobCompleted;
+        
+        public event cancelJobCompletedEventHandler cancelJobCompleted;
+        
+        public event getJobInfoCompletedEventHandler getJobInfoCompleted;
+        
+        public event createLicenseGroupCompletedEventHandler createLicenseGroupCompleted;
+        
+        public event System.ComponentModel.AsyncCompletedEventHandler deleteLicenseGroupCompleted;
+        
+        public event enumLicenseGroupsCompletedEventHandler enumLicenseGroupsCompleted;
+        
+        public event addTagCompletedEventHandler addTagCompleted;
+        
+        public event removeTagCompletedEventHandler removeTagCompleted;
+        
+        public event enumTagsCompletedEventHandler enumTagsCompleted;
+        
+        public event enumAlertsCompletedEventHandler enumAlertsCompleted;
+        
+        public event getAlertInfoCompletedEventHandler getAlertInfoCompleted;
+        
+        public event System.ComponentModel.AsyncCompletedEventHandler clearAlertsCompleted;
+        
+        public event getLicenseServerInfoCompletedEventHandler getLicenseServerInfoCompleted;
+        
+        public event System.ComponentModel.AsyncCompletedEventHandler setLicenseServerInfoCompleted;
+        
+        public event getLocalizedMessageStringCompletedEventHandler getLocalizedMessageStringCompleted;
+        
+        public event enumUsersCompletedEventHandler enumUsersCompleted;
+        
+        public event getUserInfoCompletedEventHandler getUserInfoCompleted;
+        
+        public event addUserCompletedEventHandler addUserCompleted;
+        
+        public event changeUserPasswordCompletedEventHandler changeUserPasswordCompleted;
+        
+        public event modifyUserCompletedEventHandler modifyUserCompleted;
+        
+        public event removeUserCompletedEventHandler removeUserCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://www.obrotro.com/storagelink/csl.xsd", ResponseNamespace="http://www.obrotro.com/storagelink/csl.xsd", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("jobInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -47,9 +339,9 @@ namespace XenAdmin.Network.StorageLink.Service
         }
         
         private void OndeleteStoragePoolOperationCompleted(object arg) {
-            if ((this.po != null)) {
+            if ((this.deleteStoragePoolCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.po(this, new deleteStoragePoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteStoragePoolCompleted(this, new deleteStoragePoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -93,9 +385,9 @@ namespace XenAdmin.Network.StorageLink.Service
         }
         
         private void OnenableStorageAdvancedOptionOperationCompleted(object arg) {
-            if ((this.pp != null)) {
+            if ((this.enableStorageAdvancedOptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.enableStorageAdvancedOptionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -138,9 +430,9 @@ namespace XenAdmin.Network.StorageLink.Service
         }
         
         private void OnenumStoragePoolsOperationCompleted(object arg) {
-            if ((this.pq != null)) {
+            if ((this.enumStoragePoolsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pq(this, new enumStoragePoolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.enumStoragePoolsCompleted(this, new enumStoragePoolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -186,9 +478,9 @@ namespace XenAdmin.Network.StorageLink.Service
         }
         
         private void OnenumStorageSystemInitiatorPortsOperationCompleted(object arg) {
-            if ((this.pr != null)) {
+            if ((this.enumStorageSystemInitiatorPortsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pr(this, new enumStorageSystemInitiatorPortsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.enumStorageSystemInitiatorPortsCompleted(this, new enumStorageSystemInitiatorPortsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,9 +526,9 @@ namespace XenAdmin.Network.StorageLink.Service
         }
         
         private void OnenumStorageSystemTargetPortsOperationCompleted(object arg) {
-            if ((this.ps != null)) {
+            if ((this.enumStorageSystemTargetPortsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ps(this, new enumStorageSystemTargetPortsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.enumStorageSystemTargetPortsCompleted(this, new enumStorageSystemTargetPortsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,9 +568,9 @@ namespace XenAdmin.Network.StorageLink.Service
         }
         
         private void OnenumStorageSystemsOperationCompleted(object arg) {
-            if ((this.pt != null)) {
+            if ((this.enumStorageSystemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pt(this, new enumStorageSystemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.enumStorageSystemsCompleted(this, new enumStorageSystemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,9 +619,9 @@ namespace XenAdmin.Network.StorageLink.Service
         }
         
         private void OndoesObjectExistOperationCompleted(object arg) {
-            if ((this.pu != null)) {
+            if ((this.doesObjectExistCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pu(this, new doesObjectExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.doesObjectExistCompleted(this, new doesObjectExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -381,9 +673,9 @@ namespace XenAdmin.Network.StorageLink.Service
         }
         
         private void OnenumStorageAssignmentsOperationCompleted(object arg) {
-            if ((this.pw != null)) {
+            if ((this.enumStorageAssignmentsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pw(this, new enumStorageAssignmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.enumStorageAssignmentsCompleted(this, new enumStorageAssignmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +721,9 @@ namespace XenAdmin.Network.StorageLink.Service
         }
         
         private void OnenumSnapshotAssociationsOperationCompleted(object arg) {
-            if ((this.px != null)) {
+            if ((this.enumSnapshotAssociationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.px(this, new enumSnapshotAssociationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.enumSnapshotAssociationsCompleted(this, new enumSnapshotAssociationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +764,9 @@ namespace XenAdmin.Network.StorageLink.Service
         }
         
         private void OngetStorageSystemInfoOperationCompleted(object arg) {
-            if ((this.py != null)) {
+            if ((this.getStorageSystemInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.py(this, new getStorageSystemInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStorageSystemInfoCompleted(this, new getStorageSystemInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }    
