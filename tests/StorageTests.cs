@@ -34,7 +34,7 @@ namespace XenAdmin.Tests
 
             Proxy.deleteStorageProfile("", gold.uuid, 0);
             Proxy.deleteStorageProfile("silver", "", 0);
-            Assert.Empty(Proxy.enumStorageProfiles() ?? new storageProfileInfo[0]);
+            Assert.Null(Proxy.enumStorageProfiles());
         }
 
         [Fact]

@@ -1,7 +1,7 @@
 // A stand-in for the StorageLink gateway, not the real service. The real gateway commands storage
 // arrays and fabric switches; this one keeps their objects in memory, loaded from an XML state file,
-// and answers StorageLinkWebService's SOAP 1.1 calls from them, as ../../../shared/storagelink.md
-// section 2 describes. Start it as: mono StorageLinkGateway.exe <prefix-url> <state-file>
+// and answers StorageLinkWebService's SOAP 1.1 calls from them, with SOAP faults for errors.
+// Start it as: mono StorageLinkGateway.exe <prefix-url> <state-file>
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -116,10 +116,15 @@ namespace StorageLinkGateway
             return state.Elements(type).Where(o => fields.All(f => P(f) == "" || (string)o.Element(f) == P(f))).ToList();
         }
 
-        // The one object of the type whose listed fields equal the parameters exactly.
+        // Objects of the type whose listed fields equal the parameters exactly.
+        IEnumerable<XElement> Exactly(string type, params string[] fields)
+        {
+            return state.Elements(type).Where(o => fields.All(f => ((string)o.Element(f) ?? "") == P(f))).ToList();
+        }
+
         XElement One(string type, params string[] fields)
         {
-            var found = state.Elements(type).FirstOrDefault(o => fields.All(f => ((string)o.Element(f) ?? "") == P(f)));
+            var found = Exactly(type, fields).FirstOrDefault();
             if (found == null)
                 throw new GatewayFault("No " + type + " with " + string.Join(", ", fields.Select(f => f + " '" + P(f) + "'")));
             return found;
@@ -230,7 +235,7 @@ namespace StorageLinkGateway
             {
                 // Storage profiles and repositories
                 case "createStorageProfile":
-                    Refuse(Matching("storageProfileInfo", "friendlyName").Any(), "A storage profile named '" + P("friendlyName") + "' exists already");
+                    Refuse(Exactly("storageProfileInfo", "friendlyName").Any(), "A storage profile named '" + P("friendlyName") + "' exists already");
                     o = Store("storageProfileInfo", new XElement("uuid", NewId()), From("friendlyName", "desc", "bootStorageVolumeId", "catalogId", "storageVolumeList", "repositoryUuid"));
                     reply.Add(Job(), Copy("info", o));
                     break;
@@ -252,10 +257,7 @@ namespace StorageLinkGateway
                     o = One("storageProfileInfo", "uuid");
                     var volumes = o.Elements("storageVolumeList").Select(v => v.Value).ToList();
                     var added = From("storageVolumeList").Where(v => !volumes.Contains(v.Value));
-                    if (o.Elements("storageVolumeList").Any())
-                        o.Elements("storageVolumeList").Last().AddAfterSelf(added);
-                    else
-                        o.Element("catalogId").AddAfterSelf(added);
+                    o.Add(added);
                     reply.Add(Job(), Copy("info", o));
                     break;
                 case "removeStorageFromStorageProfile":
@@ -419,7 +421,7 @@ namespace StorageLinkGateway
                     reply.Add(Job());
                     break;
                 case "addSRPStorageRepositoryAssociation":
-                    Refuse(Matching("SRPStorageRepositoryAssocDetail", "storageRepositoryId").Any(), "Storage repository '" + P("storageRepositoryId") + "' has an association already");
+                    Refuse(Exactly("SRPStorageRepositoryAssocDetail", "storageRepositoryId").Any(), "Storage repository '" + P("storageRepositoryId") + "' has an association already");
                     o = Store("SRPStorageRepositoryAssocDetail", From("storageRepositoryId", "remoteStorageRepositoryId"));
                     reply.Add(Job(), Copy("srAssoc", o));
                     break;
@@ -427,7 +429,7 @@ namespace StorageLinkGateway
                     reply.Add(Copies("srAssocList", state.Elements("SRPStorageRepositoryAssocDetail")));
                     break;
                 case "getSRPStorageRepositoryAssociations":
-                    reply.Add(Copies("srAssocList", state.Elements("SRPStorageRepositoryAssocDetail").Where(a => (string)a.Element("storageRepositoryId") == P("storageRepositoryId"))));
+                    reply.Add(Copies("srAssocList", Exactly("SRPStorageRepositoryAssocDetail", "storageRepositoryId")));
                     break;
 
                 // Service administration
@@ -470,7 +472,7 @@ namespace StorageLinkGateway
 
                 // License groups
                 case "createLicenseGroup":
-                    Refuse(Matching("licenseGroupInfo", "name").Any(), "A license group named '" + P("name") + "' exists already");
+                    Refuse(Exactly("licenseGroupInfo", "name").Any(), "A license group named '" + P("name") + "' exists already");
                     reply.Add(Copy("group", Store("licenseGroupInfo", From("name", "osType", "osVersion", "keyList"))));
                     break;
                 case "enumLicenseGroups":
@@ -482,7 +484,7 @@ namespace StorageLinkGateway
 
                 // Tags
                 case "addTag":
-                    o = state.Elements("tagInfo").FirstOrDefault(t => new[] { "tag", "objectId", "objectType" }.All(f => (string)t.Element(f) == P(f)));
+                    o = Exactly("tagInfo", "tag", "objectId", "objectType").FirstOrDefault();
                     if (o == null)
                         o = Store("tagInfo", From("tag", "objectId", "objectType", "value", "valueType"));
                     else
@@ -534,7 +536,7 @@ namespace StorageLinkGateway
                 // Users
                 case "addUser":
                     Refuse(P("username") == "", "The username is empty");
-                    Refuse(Matching("userInfo", "username").Any(), "A user named '" + P("username") + "' exists already");
+                    Refuse(Exactly("userInfo", "username").Any(), "A user named '" + P("username") + "' exists already");
                     o = Store("userInfo", From("username", "description", "roleId", "isEnabled"));
                     userPasswords[P("username")] = P("password");
                     reply.Add(Copy("info", o));
