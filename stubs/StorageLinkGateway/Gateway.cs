@@ -13,11 +13,6 @@ using System.Xml.Linq;
 
 namespace StorageLinkGateway
 {
-    public class GatewayFault : Exception
-    {
-        public GatewayFault(string message) : base(message) { }
-    }
-
     public class Gateway
     {
         static readonly XNamespace Ns = "http://www.obrotro.com/storagelink/csl.xsd";
@@ -126,7 +121,7 @@ namespace StorageLinkGateway
         {
             var found = Exactly(type, fields).FirstOrDefault();
             if (found == null)
-                throw new GatewayFault("No " + type + " with " + string.Join(", ", fields.Select(f => f + " '" + P(f) + "'")));
+                throw new InvalidOperationException("No " + type + " with " + string.Join(", ", fields.Select(f => f + " '" + P(f) + "'")));
             return found;
         }
 
@@ -139,7 +134,7 @@ namespace StorageLinkGateway
         void Refuse(bool refused, string message)
         {
             if (refused)
-                throw new GatewayFault(message);
+                throw new InvalidOperationException(message);
         }
 
         // Adds a new object of the type to the state.
@@ -565,7 +560,7 @@ namespace StorageLinkGateway
                     break;
 
                 default:
-                    throw new GatewayFault("Unknown operation " + op);
+                    throw new InvalidOperationException("Unknown operation " + op);
             }
             return reply;
         }
