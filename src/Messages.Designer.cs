@@ -9,8 +9,7 @@ namespace XenAdmin {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("XenAdmin.Messages", typeof(Messages).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("XenAdmin.Messages", typeof(Messages).Assembly);
                 }
                 return resourceMan;
             }
